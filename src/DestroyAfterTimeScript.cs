@@ -1,0 +1,30 @@
+/*
+ * Removes its GameObject two seconds after the first frame in which it updates.
+ */
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+using UnityScript.Lang;
+
+[Serializable]
+public class DestroyAfterTimeScript : MonoBehaviour
+{
+    public DestroyAfterTimeScript()
+    {
+    }
+
+    public virtual void Start()
+    {
+    }
+
+    public virtual void Update()
+    {
+        // This runs every frame and schedules a new removal each time; the timer from the first
+        // frame expires first.
+        UnityEngine.Object.Destroy((UnityEngine.Object)this.gameObject, 2f);
+    }
+
+    public virtual void Main()
+    {
+    }
+}

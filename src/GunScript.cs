@@ -1,0 +1,61 @@
+/*
+ * Each time Fire1 is pressed, it spawns the shot-sound and muzzle-flash prefabs at bulletSpawn's
+ * position and rotation. It then parents them to the gun so they move with it.
+ */
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+using UnityScript.Lang;
+
+[Serializable]
+public class GunScript : MonoBehaviour
+{
+    public GameObject bulletSpawn;
+
+    public GameObject muzzleFlash;
+
+    public GameObject bulletSound;
+
+    public GameObject holdSound;
+
+    public GunScript()
+    {
+    }
+
+    public virtual void Start()
+    {
+    }
+
+    public virtual void Update()
+    {
+        GameObject variable = null;
+        if (Input.GetButtonDown("Fire1"))
+        {
+            // Casting a Unity object to bool gives false when the object is unassigned or
+            // destroyed, so an empty prefab slot is skipped. bulletSpawn must still be set if
+            // either prefab is.
+            if ((bool)this.bulletSound)
+            {
+                this.holdSound = (GameObject)UnityEngine.Object.Instantiate((UnityEngine.Object)this.bulletSound, this.bulletSpawn.transform.position, this.bulletSpawn.transform.rotation);
+            }
+            if ((bool)this.muzzleFlash)
+            {
+                variable = (GameObject)UnityEngine.Object.Instantiate((UnityEngine.Object)this.muzzleFlash, this.bulletSpawn.transform.position, this.bulletSpawn.transform.rotation);
+            }
+        }
+        // holdSound keeps the latest sound instance across frames and is re-parented every frame
+        // until that instance is destroyed. The flash is parented only in the frame it spawns.
+        if ((bool)this.holdSound)
+        {
+            this.holdSound.transform.parent = this.transform;
+        }
+        if ((bool)variable)
+        {
+            variable.transform.parent = this.transform;
+        }
+    }
+
+    public virtual void Main()
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class triggerblack : MonoBehaviour {
+	
+	
+	public virtual void OnTriggerEnter () {
+		variaveis.paisesvar = 0;
+	}
+
+	public virtual void Main () {}
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class triggercanada : MonoBehaviour {
+	
+	
+	public virtual void OnTriggerEnter () {
+		variaveis.paisesvar = 24;
+	}
+
+	public virtual void Main () {}
+}

@@ -1,0 +1,19 @@
+using UnityEngine;
+
+public class triggercitystatue : MonoBehaviour {
+	
+	
+	public virtual void OnTriggerEnter () {
+		
+		variaveis.placesvar = 9;
+		
+	}
+	
+	public virtual void OnTriggerExit () {
+		
+		variaveis.placesvar = 0;
+		
+	}	
+	
+	public virtual void Main () {}
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class triggercolombia : MonoBehaviour {
+	
+	
+	public virtual void OnTriggerEnter () {
+		variaveis.paisesvar = 8;
+	}
+
+	public virtual void Main () {}
+}

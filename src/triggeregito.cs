@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class triggeregito : MonoBehaviour {
+	
+	
+	public virtual void OnTriggerEnter () {
+		variaveis.paisesvar = 3;
+	}
+
+	public virtual void Main () {}
+}

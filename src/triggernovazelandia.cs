@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class triggernovazelandia : MonoBehaviour {
+	
+	
+	public virtual void OnTriggerEnter () {
+		
+		variaveis.paisesvar = 19;
+		
+	}
+
+	
+	public virtual void Main () {}
+}
