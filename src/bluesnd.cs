@@ -28,7 +28,7 @@ public class bluesnd : MonoBehaviour
     {
         // Both property names are looked up by string through the UnityScript runtime while the
         // game runs, not checked when it is compiled.
-        if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(bluesndcollision, "bulletsnd"), "tag"), "bluecube"))
+        if (Boo.Lang.Runtime.RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(bluesndcollision, "gameObject"), "tag"), "bluecube"))
         {
             // PlayOneShot lets a new hit sound overlap one already playing without cutting it off.
             this.audio.PlayOneShot(this.bluesound);

@@ -1,6 +1,6 @@
 /*
- * Picks one of five bar images for this object's GUITexture each frame, from the shared static
- * counter healthbarscript.yellownum.
+ * Picks one of five bar images for this object's GUITexture each frame, from the yellow hit count
+ * yellowbar.yellownum, which yellowExplosionScript raises and zeroing resets.
  */
 using System;
 using Boo.Lang.Runtime;
@@ -47,35 +47,35 @@ public class healthbarscript : MonoBehaviour
         // Unlike bluebar, this uses exact matches. Each value from 0 to 4 picks yellowbar0 to
         // yellowbar4, so 3 picks yellowbar3. Any other value, such as 5 or -1, keeps the current
         // texture.
-        if (healthbarscript.yellownum == 4)
+        if (yellowbar.yellownum == 4)
         {
             this.guiTexture.texture = this.yellowbar4;
             return;
         }
         else
         {
-            if (healthbarscript.yellownum == 3)
+            if (yellowbar.yellownum == 3)
             {
                 this.guiTexture.texture = this.yellowbar3;
                 return;
             }
             else
             {
-                if (healthbarscript.yellownum == 2)
+                if (yellowbar.yellownum == 2)
                 {
                     this.guiTexture.texture = this.yellowbar2;
                     return;
                 }
                 else
                 {
-                    if (healthbarscript.yellownum == 1)
+                    if (yellowbar.yellownum == 1)
                     {
                         this.guiTexture.texture = this.yellowbar1;
                         return;
                     }
                     else
                     {
-                        if (healthbarscript.yellownum == 0)
+                        if (yellowbar.yellownum == 0)
                         {
                             this.guiTexture.texture = this.yellowbar0;
                         }

@@ -5,7 +5,7 @@ public class triggercitytemple : MonoBehaviour {
 	
 	public virtual void OnTriggerEnter () {
 		
-		variaveis.placesvar = 9;
+		variaveis.placesvar = 24;
 		
 	}
 	
