@@ -48,7 +48,6 @@ public class Host
         string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
         string command = words.Length > 0 ? words[0] : "";
         string name = words.Length > 1 ? words[1] : "";
-        GameObject trigger = Host.Find("trigger" + name);
         float until = Scene.time;
         int times = 1;
         if (command == "key" && words.Length == 2)
@@ -63,11 +62,11 @@ public class Host
         {
             until = until + seconds;
         }
-        else if (command == "hit" && Host.Find("bullet") != null && Type.GetType(name + "ExplosionScript, Assembly-CSharp") is Type script && (words.Length == 2 || words.Length == 3 && int.TryParse(words[2], out times)))
+        else if (command == "hit" && Host.Find("bullet") is GameObject bullet && Type.GetType(name + "ExplosionScript, Assembly-CSharp") is Type script && (words.Length == 2 || words.Length == 3 && int.TryParse(words[2], out times)))
         {
-            this.Hit(name, script, times);
+            this.Hit(bullet, name, script, times);
         }
-        else if ((command == "enter" || command == "exit") && words.Length == 2 && trigger != null)
+        else if ((command == "enter" || command == "exit") && words.Length == 2 && Host.Find("trigger" + name) is GameObject trigger)
         {
             trigger.SendMessage(command == "enter" ? "OnTriggerEnter" : "OnTriggerExit");
         }
@@ -176,9 +175,8 @@ public class Host
     /// The bullet hits a fresh target of that colour, each standing at its own place; both get
     /// OnCollisionEnter, the contact at the target with its normal pointing to the gun.
     /// </summary>
-    void Hit(string colour, Type script, int times)
+    void Hit(GameObject bullet, string colour, Type script, int times)
     {
-        GameObject bullet = Host.Find("bullet");
         for (int i = 0; i < times; i++)
         {
             GameObject target = Host.Add(colour + "target", script);

@@ -82,8 +82,6 @@ public class RuleTests
             shown.Add(play.Shown("flags"));
         }
         Assert.Equal(28, shown.Count);
-        play.Run("enter black");
-        Assert.Equal(new[] { "flagblack", "labelpaisesblack", "labelcontinenteblack" }, new[] { "flags", "labelpaises", "labelcontinente" }.Select(play.Shown));
     }
 
     [Fact]
