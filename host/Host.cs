@@ -177,6 +177,7 @@ public class Host
     /// </summary>
     void Hit(GameObject bullet, string colour, Type script, int times)
     {
+        Vector3 gun = Host.Find("gun").transform.position;
         for (int i = 0; i < times; i++)
         {
             GameObject target = Host.Add(colour + "target", script);
@@ -188,7 +189,7 @@ public class Host
             target.transform.position = new Vector3(this.targets, 2f, 10f);
             FieldInfo prefab = script.GetField(colour + "explosionPrefab");
             prefab.SetValue(target.GetComponent(script), Host.Prefab(prefab.Name).transform);
-            ContactPoint[] contacts = { new ContactPoint { point = target.transform.position, normal = (Host.Find("gun").transform.position - target.transform.position).normalized } };
+            ContactPoint[] contacts = { new ContactPoint { point = target.transform.position, normal = (gun - target.transform.position).normalized } };
             target.SendMessage("OnCollisionEnter", new Collision { contacts = contacts, gameObject = bullet });
             bullet.SendMessage("OnCollisionEnter", new Collision { contacts = contacts, gameObject = target });
         }

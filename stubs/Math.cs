@@ -33,7 +33,11 @@ namespace UnityEngine
 
         public Vector3 normalized
         {
-            get { return new Vector3(this.x / this.magnitude, this.y / this.magnitude, this.z / this.magnitude); }
+            get
+            {
+                float length = this.magnitude;
+                return new Vector3(this.x / length, this.y / length, this.z / length);
+            }
         }
 
         public static Vector3 operator -(Vector3 a, Vector3 b)
