@@ -50,7 +50,7 @@ public class verificador : MonoBehaviour {
 		if (redbar.rednum >= 5 && orangebar.orangenum >= 7){
 			renderer.material.mainTexture = endpro1;
 		}
-		if (orangebar.orangenum >= 5 && yellowbar.yellownum >= 25){
+		if (orangebar.orangenum >= 7 && yellowbar.yellownum >= 25){
 			renderer.material.mainTexture = endpro6;
 		}
 		if (orangebar.orangenum >= 7 && yellowbar.yellownum >= 25 && bluebar.bluenum >= 34 ){
@@ -59,13 +59,13 @@ public class verificador : MonoBehaviour {
 		if (redbar.rednum >= 5 && yellowbar.yellownum >= 25 && bluebar.bluenum >= 34){
 			renderer.material.mainTexture = endmaster3;
 		}
-		if (orangebar.orangenum >= 5 && redbar.rednum >= 5 && bluebar.bluenum >= 34){
+		if (orangebar.orangenum >= 7 && redbar.rednum >= 5 && bluebar.bluenum >= 34){
 			renderer.material.mainTexture = endmaster2;
 		}
-		if (orangebar.orangenum >= 5 && yellowbar.yellownum >= 25 && redbar.rednum >= 5 ){
+		if (orangebar.orangenum >= 7 && yellowbar.yellownum >= 25 && redbar.rednum >= 5 ){
 			renderer.material.mainTexture = endmaster1;
 		}
-		if (orangebar.orangenum >= 5 && yellowbar.yellownum >= 25 && redbar.rednum >= 5 && bluebar.bluenum >= 34){
+		if (orangebar.orangenum >= 7 && yellowbar.yellownum >= 25 && redbar.rednum >= 5 && bluebar.bluenum >= 34){
 			renderer.material.mainTexture = endelite;
 		}
 	}

@@ -50,12 +50,16 @@ public class RuleTests
     [InlineData(0, 5, 0, 25, "endpro3")]
     [InlineData(0, 5, 7, 0, "endpro1")]
     [InlineData(0, 5, 5, 0, "endadvanced1")]
-    [InlineData(0, 0, 5, 25, "endpro6")]
+    [InlineData(0, 0, 7, 25, "endpro6")]
+    [InlineData(0, 0, 6, 25, "endadvanced4")]
     [InlineData(34, 0, 7, 25, "endmaster4")]
     [InlineData(34, 5, 0, 25, "endmaster3")]
-    [InlineData(34, 5, 5, 0, "endmaster2")]
-    [InlineData(0, 5, 5, 25, "endmaster1")]
-    [InlineData(34, 5, 5, 25, "endelite")]
+    [InlineData(34, 5, 7, 0, "endmaster2")]
+    [InlineData(34, 5, 6, 0, "endpro2")]
+    [InlineData(0, 5, 7, 25, "endmaster1")]
+    [InlineData(0, 5, 6, 25, "endpro3")]
+    [InlineData(34, 5, 7, 25, "endelite")]
+    [InlineData(34, 5, 6, 25, "endmaster3")]
     public void TheRankFollowsVerificadorsOrder(int blue, int red, int orange, int yellow, string rank)
     {
         Play play = new Play("key S");
