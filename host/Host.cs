@@ -87,7 +87,7 @@ public class Host
         this.Show();
     }
 
-    static GameObject Find(string name)
+    public static GameObject Find(string name)
     {
         return Scene.objects.Find(o => o.name == name);
     }

@@ -35,7 +35,7 @@ public class JobTests
         Assert.Contains("spawned bulletSound(Clone) in gun at (0.0, 0.0, 1.0)", shown);
         Assert.Contains("spawned muzzleFlash(Clone) in gun at (0.0, 0.0, 1.0)", shown);
         play.Run("wait 3");
-        ((GunScript)Play.Find("gun").GetComponent(typeof(GunScript))).muzzleFlash = null;
+        ((GunScript)Host.Find("gun").GetComponent(typeof(GunScript))).muzzleFlash = null;
         shown = play.Run("fire");
         Assert.Contains("spawned bulletSound(Clone)", shown);
         Assert.DoesNotContain("muzzleFlash", shown);
@@ -62,10 +62,10 @@ public class JobTests
         Assert.Contains("sound " + colour + "sound at " + target, shown);
         Assert.Equal(1, colour switch { "blue" => bluebar.bluenum, "orange" => orangebar.orangenum, "yellow" => yellowbar.yellownum, _ => redbar.rednum });
         Assert.Equal("Score: " + points, play.Shown("pointstxt"));
-        Transform explosion = Play.Find(colour + "explosionPrefab(Clone)").transform;
+        Transform explosion = Host.Find(colour + "explosionPrefab(Clone)").transform;
         Assert.Equal(target, explosion.position);
         Assert.Equal(Quaternion.FromToRotation(Vector3.up, new Vector3(-1f, -2f, -10f).normalized), explosion.rotation);
-        Assert.Null(Play.Find(colour + "target"));
+        Assert.Null(Host.Find(colour + "target"));
     }
 
     [Fact]

@@ -1,6 +1,5 @@
 using System.IO;
 using System.Linq;
-using UnityEngine;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -40,10 +39,5 @@ public class Play
     {
         string prefix = "  " + name + ": ";
         return this.output.ToString().Split('\n').Select(l => l.TrimEnd('\r')).Where(l => l.StartsWith(prefix)).Select(l => l.Substring(prefix.Length)).SingleOrDefault();
-    }
-
-    public static GameObject Find(string name)
-    {
-        return Scene.objects.Find(o => o.name == name);
     }
 }
