@@ -21,7 +21,7 @@ public class DestroyAfterTimeScript : MonoBehaviour
     {
         // This runs every frame and schedules a new removal each time; the timer from the first
         // frame expires first.
-        UnityEngine.Object.Destroy((UnityEngine.Object)this.gameObject, 2f);
+        UnityEngine.Object.Destroy(this.gameObject, 2f);
     }
 
     public virtual void Main()

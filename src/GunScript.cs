@@ -31,25 +31,24 @@ public class GunScript : MonoBehaviour
         GameObject variable = null;
         if (Input.GetButtonDown("Fire1"))
         {
-            // Casting a Unity object to bool gives false when the object is unassigned or
-            // destroyed, so an empty prefab slot is skipped. bulletSpawn must still be set if
-            // either prefab is.
-            if ((bool)this.bulletSound)
+            // A Unity object tests false when it is unassigned or destroyed, so an empty prefab
+            // slot is skipped. bulletSpawn must still be set if either prefab is.
+            if (this.bulletSound)
             {
-                this.holdSound = (GameObject)UnityEngine.Object.Instantiate((UnityEngine.Object)this.bulletSound, this.bulletSpawn.transform.position, this.bulletSpawn.transform.rotation);
+                this.holdSound = (GameObject)UnityEngine.Object.Instantiate(this.bulletSound, this.bulletSpawn.transform.position, this.bulletSpawn.transform.rotation);
             }
-            if ((bool)this.muzzleFlash)
+            if (this.muzzleFlash)
             {
-                variable = (GameObject)UnityEngine.Object.Instantiate((UnityEngine.Object)this.muzzleFlash, this.bulletSpawn.transform.position, this.bulletSpawn.transform.rotation);
+                variable = (GameObject)UnityEngine.Object.Instantiate(this.muzzleFlash, this.bulletSpawn.transform.position, this.bulletSpawn.transform.rotation);
             }
         }
         // holdSound keeps the latest sound instance across frames and is re-parented every frame
         // until that instance is destroyed. The flash is parented only in the frame it spawns.
-        if ((bool)this.holdSound)
+        if (this.holdSound)
         {
             this.holdSound.transform.parent = this.transform;
         }
-        if ((bool)variable)
+        if (variable)
         {
             variable.transform.parent = this.transform;
         }

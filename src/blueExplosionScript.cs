@@ -28,8 +28,8 @@ public class blueExplosionScript : MonoBehaviour
         ContactPoint contactPoint = bluecollision.contacts[0];
         Quaternion quaternion = Quaternion.FromToRotation(Vector3.up, contactPoint.normal);
         Vector3 vector3 = contactPoint.point;
-        UnityEngine.Object.Instantiate((UnityEngine.Object)this.blueexplosionPrefab, vector3, quaternion);
-        UnityEngine.Object.Destroy((UnityEngine.Object)this.gameObject);
+        UnityEngine.Object.Instantiate(this.blueexplosionPrefab, vector3, quaternion);
+        UnityEngine.Object.Destroy(this.gameObject);
     }
 
     public virtual void Main()

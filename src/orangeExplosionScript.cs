@@ -31,8 +31,8 @@ public class orangeExplosionScript : MonoBehaviour
         // gives no rotation.
         Quaternion quaternion = Quaternion.FromToRotation(Vector3.up, contactPoint.normal);
         Vector3 vector3 = contactPoint.point;
-        UnityEngine.Object.Instantiate((UnityEngine.Object)this.orangeexplosionPrefab, vector3, quaternion);
-        UnityEngine.Object.Destroy((UnityEngine.Object)this.gameObject);
+        UnityEngine.Object.Instantiate(this.orangeexplosionPrefab, vector3, quaternion);
+        UnityEngine.Object.Destroy(this.gameObject);
     }
 
     public virtual void Main()
