@@ -28,7 +28,7 @@ public class GunScript : MonoBehaviour
 
     public virtual void Update()
     {
-        GameObject variable = null;
+        GameObject flash = null;
         if (Input.GetButtonDown("Fire1"))
         {
             // A Unity object tests false when it is unassigned or destroyed, so an empty prefab
@@ -39,7 +39,7 @@ public class GunScript : MonoBehaviour
             }
             if (this.muzzleFlash)
             {
-                variable = (GameObject)UnityEngine.Object.Instantiate(this.muzzleFlash, this.bulletSpawn.transform.position, this.bulletSpawn.transform.rotation);
+                flash = (GameObject)UnityEngine.Object.Instantiate(this.muzzleFlash, this.bulletSpawn.transform.position, this.bulletSpawn.transform.rotation);
             }
         }
         // holdSound keeps the latest sound instance across frames and is re-parented every frame
@@ -48,9 +48,9 @@ public class GunScript : MonoBehaviour
         {
             this.holdSound.transform.parent = this.transform;
         }
-        if (variable)
+        if (flash)
         {
-            variable.transform.parent = this.transform;
+            flash.transform.parent = this.transform;
         }
     }
 

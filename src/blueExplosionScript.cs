@@ -25,10 +25,10 @@ public class blueExplosionScript : MonoBehaviour
         AudioSource.PlayClipAtPoint(this.bluesound, this.transform.position);
         bluebar.bluenum = bluebar.bluenum + 1;
         pointstxt.scorenum = pointstxt.scorenum + 10;
-        ContactPoint contactPoint = bluecollision.contacts[0];
-        Quaternion quaternion = Quaternion.FromToRotation(Vector3.up, contactPoint.normal);
-        Vector3 vector3 = contactPoint.point;
-        UnityEngine.Object.Instantiate(this.blueexplosionPrefab, vector3, quaternion);
+        ContactPoint contact = bluecollision.contacts[0];
+        Quaternion rotation = Quaternion.FromToRotation(Vector3.up, contact.normal);
+        Vector3 position = contact.point;
+        UnityEngine.Object.Instantiate(this.blueexplosionPrefab, position, rotation);
         UnityEngine.Object.Destroy(this.gameObject);
     }
 

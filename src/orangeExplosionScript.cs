@@ -26,12 +26,12 @@ public class orangeExplosionScript : MonoBehaviour
         // This is ten times the 10 points blueExplosionScript gives, so one orange hit scores as
         // much as ten blue hits.
         pointstxt.scorenum = pointstxt.scorenum + 100;
-        ContactPoint contactPoint = orangecollision.contacts[0];
+        ContactPoint contact = orangecollision.contacts[0];
         // Turns the explosion's up axis onto the contact normal; a normal equal to Vector3.up
         // gives no rotation.
-        Quaternion quaternion = Quaternion.FromToRotation(Vector3.up, contactPoint.normal);
-        Vector3 vector3 = contactPoint.point;
-        UnityEngine.Object.Instantiate(this.orangeexplosionPrefab, vector3, quaternion);
+        Quaternion rotation = Quaternion.FromToRotation(Vector3.up, contact.normal);
+        Vector3 position = contact.point;
+        UnityEngine.Object.Instantiate(this.orangeexplosionPrefab, position, rotation);
         UnityEngine.Object.Destroy(this.gameObject);
     }
 
