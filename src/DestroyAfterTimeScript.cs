@@ -2,9 +2,7 @@
  * Removes its GameObject two seconds after the first frame in which it updates.
  */
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
-using UnityScript.Lang;
 
 [Serializable]
 public class DestroyAfterTimeScript : MonoBehaviour

@@ -3,9 +3,7 @@
  * position and rotation. It then parents them to the gun so they move with it.
  */
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
-using UnityScript.Lang;
 
 [Serializable]
 public class GunScript : MonoBehaviour

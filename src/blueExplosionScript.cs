@@ -3,9 +3,7 @@
  * It then spawns blueexplosionPrefab at the first contact and removes this target.
  */
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
-using UnityScript.Lang;
 
 [Serializable]
 public class blueExplosionScript : MonoBehaviour

@@ -3,9 +3,7 @@
  * bluebar.bluenum, which blueExplosionScript raises by one per hit.
  */
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
-using UnityScript.Lang;
 
 [Serializable]
 public class bluebar : MonoBehaviour

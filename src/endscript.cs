@@ -3,9 +3,7 @@
  * down, so holding S loads once.
  */
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
-using UnityScript.Lang;
 
 [Serializable]
 public class endscript : MonoBehaviour

@@ -5,9 +5,7 @@
  * so the three panels change together.
  */
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
-using UnityScript.Lang;
 
 [Serializable]
 public class flags : MonoBehaviour

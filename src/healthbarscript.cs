@@ -3,9 +3,7 @@
  * yellowbar.yellownum, which yellowExplosionScript raises and zeroing resets.
  */
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
-using UnityScript.Lang;
 
 [Serializable]
 public class healthbarscript : MonoBehaviour

@@ -5,9 +5,7 @@
  * labeloceania, labelnorthamerica, labelcentralamerica.
  */
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
-using UnityScript.Lang;
 
 [Serializable]
 public class labelcontinente : MonoBehaviour

@@ -5,9 +5,7 @@
  * panel match.
  */
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
-using UnityScript.Lang;
 
 [Serializable]
 public class labelpaises : MonoBehaviour

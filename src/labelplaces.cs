@@ -5,9 +5,7 @@
  * showing.
  */
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
-using UnityScript.Lang;
 
 [Serializable]
 public class labelplaces : MonoBehaviour

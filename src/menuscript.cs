@@ -3,9 +3,7 @@
  * is held.
  */
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
-using UnityScript.Lang;
 
 [Serializable]
 public class menuscript : MonoBehaviour

@@ -4,9 +4,7 @@
  * target.
  */
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
-using UnityScript.Lang;
 
 [Serializable]
 public class orangeExplosionScript : MonoBehaviour
