@@ -17,6 +17,11 @@ public class Host
     /// </summary>
     const float frame = 1f / 64;
 
+    /// <summary>
+    /// The trigger scripts, each on an object of its own name in the flight.
+    /// </summary>
+    public static readonly Type[] triggers = typeof(triggerend).Assembly.GetTypes().Where(t => t.Name.StartsWith("trigger")).ToArray();
+
     readonly TextWriter output;
 
     public int level;
@@ -157,7 +162,7 @@ public class Host
                 Host.Add(panel.Name, panel, typeof(GUITexture));
             }
             Host.Add("pointstxt", typeof(pointstxt), typeof(TextMesh));
-            foreach (Type trigger in typeof(triggerend).Assembly.GetTypes().Where(t => t.Name.StartsWith("trigger")))
+            foreach (Type trigger in Host.triggers)
             {
                 Host.Add(trigger.Name, trigger);
             }

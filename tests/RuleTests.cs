@@ -10,8 +10,6 @@ using Xunit;
 /// </summary>
 public class RuleTests
 {
-    static readonly Type[] triggers = typeof(triggerend).Assembly.GetTypes().Where(t => t.Name.StartsWith("trigger")).ToArray();
-
     /// <summary>
     /// Each step sets the hit count and runs a frame; a count that no threshold takes leaves the
     /// image in place.
@@ -77,7 +75,7 @@ public class RuleTests
         string[] continents = { "labelafrica", "labelsouthamerica", "labelasia", "labeleurope", "labeloceania", "labelnorthamerica", "labelcentralamerica" };
         Play play = new Play("key S");
         HashSet<string> shown = new HashSet<string>();
-        foreach (string country in RuleTests.triggers.Select(t => t.Name.Substring("trigger".Length)).Where(n => n != "black" && typeof(flags).GetField("flag" + n) != null))
+        foreach (string country in Host.triggers.Select(t => t.Name.Substring("trigger".Length)).Where(n => n != "black" && typeof(flags).GetField("flag" + n) != null))
         {
             play.Run("enter " + country);
             Assert.Equal("flag" + country, play.Shown("flags"));
@@ -93,7 +91,7 @@ public class RuleTests
     {
         Play play = new Play("key S");
         HashSet<string> labels = new HashSet<string>();
-        foreach (string place in RuleTests.triggers.Where(t => t.GetMethod("OnTriggerExit") != null).Select(t => t.Name.Substring("trigger".Length)))
+        foreach (string place in Host.triggers.Where(t => t.GetMethod("OnTriggerExit") != null).Select(t => t.Name.Substring("trigger".Length)))
         {
             play.Run("enter " + place);
             labels.Add(play.Shown("labelplaces"));
